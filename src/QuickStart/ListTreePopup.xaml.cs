@@ -5,8 +5,9 @@
  * and place it at the cursor with SetWindowPositionAndSize, choose the column layout with
  * ShowRecentVisibility and then call ShowPopup. The two private lists stay the unfiltered source,
  * and every search rebuilds the bound collections from them. Clicks start entries through
- * FileData.StartProcess, the right-clicked tree entry is kept in currentFileData for pinning, and
- * the screenshot button copies a screen region both as an image and as OCR-built HTML.
+ * FileData.StartProcess, the right-clicked tree or recent entry is kept in currentFileData for the
+ * list menu, and the screenshot button copies a screen region both as an image and as OCR-built
+ * HTML.
  */
 using System;
 using System.Linq;
@@ -21,6 +22,8 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using MouseEventArgs = System.Windows.Input.MouseEventArgs;
 using KeyEventArgs = System.Windows.Input.KeyEventArgs;
+using ContextMenu = System.Windows.Controls.ContextMenu;
+using MenuItem = System.Windows.Controls.MenuItem;
 using QuickStart.Models;
 using Gma.System.MouseKeyHook;
 using System.Windows.Media.Effects;
@@ -112,8 +115,10 @@ namespace QuickStart
             QuickStartTreeView.MouseRightButtonUp += QuickStartTreeView_MouseRightButtonUp;
 
             // Bind Tiles
-            tileItemManager = new TileItemManager(StartMenuFileDataCollection, actualWidth: 330);
+            tileItemManager = new TileItemManager(StartMenuFileDataCollection, tileLayoutControlWidth: 330);
             MainTileLayoutControl.TileGroupList = tileItemManager.TileGroupCollection;
+            MainTileLayoutControl.TileItemDragDropped += MainTileLayoutControl_TileItemDragDropped;
+            MainTileLayoutControl.TileGroupRightClicked += MainTileLayoutControl_TileGroupRightClicked;
             // Sorts the view of the initial recent collection by LastModified, newest first, so
             // the shown order does not depend on the order of the passed list.
             CollectionViewSource.GetDefaultView(RecentFilesListView.ItemsSource).SortDescriptions.Add(new SortDescription("LastModified", ListSortDirection.Descending));
@@ -223,18 +228,21 @@ namespace QuickStart
             {
                 Header = "An Taskleiste anheften" // Pin to taskbar
             };
+            pinToTaskbar.Click += PinToTaskbarMenu_Click;
             more.Items.Add(pinToTaskbar);
 
             var runAsAdministrator = new MenuItem
             {
                 Header = "Als Administrator ausführen" // Run as administrator
             };
+            runAsAdministrator.Click += RunAsAdministratorMenu_Click;
             more.Items.Add(runAsAdministrator);
 
             var openFileLocatiopn = new MenuItem
             {
                 Header = "Dateispeicherort öffnen" // Open file location
             };
+            openFileLocatiopn.Click += OpenFileLocationMenu_Click;
             more.Items.Add(openFileLocatiopn);
             listTreeViewContextMenu.Items.Add(more);
 
@@ -285,6 +293,11 @@ namespace QuickStart
 
         private void LvRecentFiles_MouseRightButtonUp(object sender, MouseButtonEventArgs e)
         {
+            // Keeps the right-clicked recent entry for the shared list menu, as the tree does.
+            if ((e.OriginalSource as FrameworkElement)?.DataContext is FileData fileData)
+            {
+                currentFileData = fileData;
+            }
         }
 
         private void LvRecentFiles_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
@@ -495,9 +508,26 @@ namespace QuickStart
         //************************************************************ Either added Tile or Directory to TileGroup-Manager *****************************************************
         private void AddToQuickStartTileMenu_Click(object sender, RoutedEventArgs e)
         {
-            // Pins the entry stored by the last right click in the tree, and passes the current
-            // tile control width so the new tile is laid out for it.
+            // Pins the entry stored by the last right click in the tree or the recent list, and
+            // passes the current tile control width so the new tile is laid out for it.
             tileItemManager.AddTile(currentFileData, MainTileLayoutControl.Width);
+        }
+
+
+        private void PinToTaskbarMenu_Click(object sender, RoutedEventArgs e)
+        {
+            ShellExecuteHelper.ShellExecute(IntPtr.Zero, "taskbarpin", currentFileData?.Path, null, null, 1);
+        }
+
+        private void RunAsAdministratorMenu_Click(object sender, RoutedEventArgs e)
+        {
+            ShellExecuteHelper.ShellExecute(IntPtr.Zero, "runas", currentFileData?.Path, null, null, 1);
+        }
+
+        private void OpenFileLocationMenu_Click(object sender, RoutedEventArgs e)
+        {
+            // Explorer opens the folder with the entry selected.
+            Process.Start("explorer.exe", $"/select,\"{currentFileData?.Path}\"");
         }
 
 

@@ -35,6 +35,7 @@ public static class ClipboardHtmlHelper
                      $"EndFragment:{endFragmentByte:0000000000}\r\n" + html;
 
         var dataObject = new DataObject();
+        dataObject.SetData(HtmlClipboardFormat, fullHtml);
         string decoded = DecodeHtmlEntitiesInContent(ConvertHtmlToRtf(htmlFragment));
         dataObject.SetData(DataFormats.Rtf, decoded);
         dataObject.SetData(DataFormats.UnicodeText, HtmlToPlainText(htmlFragment));

@@ -4,7 +4,7 @@
  * value under the name in RegistryValue. Typed properties convert to and from that string, and the
  * OCR getters fall back to fixed defaults when nothing usable is stored. Separately, the code
  * registers a CLSID key whose InprocServer32 default value is an empty string, plus "Pin to
- * QuickStart" verbs for folders and all files that launch this assembly with the clicked path.
+ * QuickStart" verbs for folders and all files that launch the running program with the clicked path.
  */
 using System.Collections.ObjectModel;
 using Microsoft.Win32;
@@ -181,7 +181,7 @@ public static class RegistryHelper
             throw new Exception("'" + registryKey + "\\shell' Key could not be created or opened");
 
         // Get Path to the executable of the application
-        var exePath = System.Reflection.Assembly.GetExecutingAssembly().Location;
+        var exePath = Environment.ProcessPath;
 
         using var shellKey = shellKeys.CreateSubKey("QuickStart pinning", true);
 

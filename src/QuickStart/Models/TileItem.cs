@@ -511,7 +511,7 @@ namespace QuickStart.Models
         private TileItemCollection tileItemCollectionParent;
         private ImageSource _icon;
 
-        private MaterialIconKind materialIconKind = MaterialIconKind.Moon;
+        private MaterialIconKind materialIconKind = MaterialIconKind.MoonWaningCrescent;
 
         /// <summary>
         /// Backing store for MaterialIconColor, defaulting to white.

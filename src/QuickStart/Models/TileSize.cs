@@ -6,6 +6,11 @@ namespace QuickStart.Models
     public enum TileSize
     {
         /// <summary>
+        /// Extra large tile size, the full width of the tile layout.
+        /// </summary>
+        ExtraLarge = 200,
+
+        /// <summary>
         /// Large tile size.
         /// </summary>
         Large = 150,

@@ -8,12 +8,8 @@
  */
 using Material.Icons;
 using QuickStart.Controls;
-using QuickStart.Data;
-using QuickStart.Enumerations;
 using QuickStart.Helper;
 using QuickStart.Models;
-using QuickStart.Models.JumpListModels;
-using QuickStart.ViewController;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.IO;
@@ -35,8 +31,6 @@ using System.Security.RightsManagement;
 using System.Text.Encodings.Web;
 using System.Windows.Forms;
 using WindowsShortcutFactory;
-using QuickStart.Logic;
-using QuickStart.Helpers;
 
 
 namespace QuickStart.Views
