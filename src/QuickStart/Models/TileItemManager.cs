@@ -156,8 +156,9 @@ namespace QuickStart.Models
 
             foreach (var tileGroup in this.TileGroupCollection)
             {
-                // Get the TileLayoutControlWidth of the first tile element of the first tile for adding the new place holder item to the group
-                var tileLayoutControlWidth = tileGroup.TileItemManagerParent.TileGroupCollection.FirstOrDefault().TileItemCollection.FirstOrDefault().TileLayoutControlWidth;
+                // Get the TileLayoutControlWidth of the first tile element of the first tile for adding the new place holder item to the group,
+                // or the manager's own width while that group is still empty
+                var tileLayoutControlWidth = tileGroup.TileItemManagerParent.TileGroupCollection.FirstOrDefault().TileItemCollection.FirstOrDefault()?.TileLayoutControlWidth ?? this.TileLayoutControlWidth;
                 // At most one item flagged IsDeleted is removed per group per event. If none is
                 // flagged, FirstOrDefault yields null and Remove returns false without changing
                 // the collection.
