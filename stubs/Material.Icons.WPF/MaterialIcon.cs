@@ -33,11 +33,16 @@ namespace Material.Icons.WPF
         }
 
         /// <summary>
-        /// Without a set size, as in a menu item's icon slot, the icon takes 16 pixels.
+        /// A square as large as the room allows; with no bound at all, 16 pixels.
         /// </summary>
         protected override Size MeasureOverride(Size constraint)
         {
-            double side = Math.Min(Math.Min(constraint.Width, constraint.Height), 16);
+            double side = Math.Min(constraint.Width, constraint.Height);
+            if (double.IsInfinity(side))
+            {
+                side = 16;
+            }
+
             return new Size(side, side);
         }
 
