@@ -12,7 +12,6 @@ using System.Windows.Input;
 using System.Windows.Interop;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using System.Windows.Shapes;
 using Rectangle = System.Windows.Shapes.Rectangle;
 
 namespace QuickStart.Screenshot
