@@ -164,7 +164,8 @@ namespace QuickStart
         private void MainTreeViewGrid_MouseUp(object sender, MouseButtonEventArgs e)
         {
             // Handles clicks on an item template Grid, whose Tag is bound to its FileData. A left
-            // click starts an entry that has no children and hides the popup, or toggles
+            // click starts an entry that has no children, hides the popup and marks the click
+            // handled, so the tree's MouseLeftButtonUp does not start it again; or it toggles
             // IsExpanded on a folder, which the two-way binding pushes to the TreeViewItem. A
             // right click only stores the entry in currentFileData, which the pin menu item reads
             // later.
@@ -180,6 +181,7 @@ namespace QuickStart
                         {
                             fileData.StartProcess();
                             Hide();
+                            e.Handled = true;
                         }
                         else
                         {
@@ -270,7 +272,8 @@ namespace QuickStart
                     // Entries are matched by Path, and SingleOrDefault expects at most one entry
                     // per path; two would throw. An entry whose LastAccessed and LastModified are
                     // unchanged returns early, a changed one is removed and re-inserted at the
-                    // front, and a new path is simply inserted at the front.
+                    // front, and a new path is simply inserted at the front, in the bound
+                    // collection and in the list the search rebuilds it from.
                     var fileData = RecentFileDataCollection.SingleOrDefault(r => r.Path == newFileData.Path);
                     if (fileData != null)
                     {
@@ -285,6 +288,8 @@ namespace QuickStart
                     }
 
                     RecentFileDataCollection.Insert(0, newFileData);
+                    _recentFileDataList.RemoveAll(r => r.Path == newFileData.Path);
+                    _recentFileDataList.Insert(0, newFileData);
                     // Refresh re-applies the view's sort to the changed collection.
                     CollectionViewSource.GetDefaultView(RecentFilesListView.ItemsSource).Refresh();
                 });
@@ -325,7 +330,8 @@ namespace QuickStart
         private void QuickStartTreeView_MouseLeftButtonUp(object sender, MouseButtonEventArgs e)
         {
             // Only entries without children are started; folders are left to the template's own
-            // MouseUp handler, which toggles them.
+            // MouseUp handler, which toggles them. That handler marks a leaf click handled once it
+            // has started the leaf, so this handler does not start it a second time.
             var fileData = GetFileDataFromMouseButtonEventArgs(e);
             if (fileData != null && fileData.Items.Count == 0)
             {
@@ -378,8 +384,8 @@ namespace QuickStart
 
         private void GlobalHookKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            // Hides the popup when the typed character code is 27, and marks the key handled so it
-            // is not passed on.
+            // Hides the popup when the typed character code is 27. Handled does not stop a key
+            // press, so the key still reaches the focused program.
             if (e.KeyChar == 27)
             {
                 this.Hide();

@@ -30,10 +30,11 @@ public class OcrTextTests
     [Fact]
     public void ScreenshotHocrBecomesHtmlWithOneParagraphPerMergedLine()
     {
-        CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+        // App sets the culture from the registry; German writes decimal commas.
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
         var hocr = Page(
             Line("20", Word("Hello", 10, 10, 60, 30, 95), Word("World", 65, 10, 120, 30, 93)),
-            Line("24.5", Word("R&amp;D", 10, 50, 90, 75, 90)));
+            Line("24.5", Word("R&amp;D", 10, 50, 90, 75, 90)).Replace("ocr_line", "ocr_header"));
 
         var html = new PaperDoc(hocr).MergeOcrDataEntities(10, 3).ToWordFriendlyHtml();
 

@@ -1,9 +1,9 @@
 /*
  * Recognizes the text of bitmaps with Tesseract and returns it as hOCR, the HTML that PaperDoc
- * reads: ocr_line spans with x_size and ocrx_word spans with their bbox and x_wconf. Before
- * recognition each bitmap goes through the enabled preprocessing steps, in this order: scaling,
- * grayscale, contrast, binarization, sharpening and noise reduction. The English language data
- * lies in the tessdata folder beside the program.
+ * reads: line spans (ocr_line, ocr_header, ocr_caption, ocr_textfloat) with x_size and ocrx_word
+ * spans with their bbox and x_wconf. Before recognition each bitmap goes through the enabled
+ * preprocessing steps, in this order: scaling, grayscale, contrast, binarization, sharpening and
+ * noise reduction. The English language data lies in the tessdata folder beside the program.
  */
 using System.Drawing;
 using System.Drawing.Drawing2D;

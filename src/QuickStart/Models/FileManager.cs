@@ -168,12 +168,19 @@ namespace QuickStart.Models
                 var shortcut = WindowsShortcut.Load(lnk);
                 var fileData = GetDirectFileData(lnk);
                 fileData.Description = shortcut.Description;
-                // The shortcut's own icon, else its target's, else the shortcut file's.
-                var iconPath = new[] { shortcut.IconLocation.Path, shortcut.Path }
-                    .FirstOrDefault(p => !string.IsNullOrEmpty(p) && File.Exists(p));
-                if (iconPath != null)
+                // The shortcut's own icon, the one at its index in the named icon file, else its
+                // target's, else the shortcut file's.
+                var iconLocation = shortcut.IconLocation;
+                var ownIcon = !string.IsNullOrEmpty(iconLocation.Path) && File.Exists(iconLocation.Path)
+                    ? System.Drawing.Icon.ExtractIcon(iconLocation.Path, iconLocation.Index, 32)
+                    : null;
+                if (ownIcon != null)
                 {
-                    fileData.Icon = GetIconFromFilePath(iconPath);
+                    fileData.Icon = Image.GetImageSource(ownIcon);
+                }
+                else if (!string.IsNullOrEmpty(shortcut.Path) && File.Exists(shortcut.Path))
+                {
+                    fileData.Icon = GetIconFromFilePath(shortcut.Path);
                 }
 
                 return fileData;

@@ -69,7 +69,7 @@ namespace QuickStart.Models.OCR
                     {
                         // relative Vergrößerung in px (Word ignoriert px praktisch 1:1)
                         double relative = baseFontSizePx * (e.FontSize / baseFontSizePx);
-                        sizeStyle = $" style=\"font-size:{relative:0.#}px\"";
+                        sizeStyle = $" style=\"font-size:{relative.ToString("0.#", System.Globalization.CultureInfo.InvariantCulture)}px\"";
                     }
 
                     sb.Append($"<p{sizeStyle}>{escaped}</p>");

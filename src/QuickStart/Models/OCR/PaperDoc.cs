@@ -91,7 +91,7 @@ public class PaperDoc
 
     private void ImportEntities()
     {
-        var lines = _htmlDoc.DocumentNode.SelectNodes("//span[@class='ocr_line']");
+        var lines = _htmlDoc.DocumentNode.SelectNodes("//span[@class='ocr_line' or @class='ocr_header' or @class='ocr_caption' or @class='ocr_textfloat']");
         if (lines == null && _htmlDoc.Text != null)
             return;
 
