@@ -11,14 +11,11 @@ using System.Windows.Interop;
 namespace WindowCornerChange
 {
     /// <summary>
-    /// The values of DWM_WINDOW_CORNER_PREFERENCE.
+    /// The value of DWM_WINDOW_CORNER_PREFERENCE that QuickStart uses.
     /// </summary>
     public enum CornerPreference
     {
-        Default = 0,
-        DoNotRound = 1,
-        Round = 2,
-        RoundSmall = 3
+        Round = 2
     }
 
     public static class WindowHelper

@@ -136,7 +136,9 @@ namespace QuickStart.Controls
                 int index = dropTarget == null ? target.Count : target.IndexOf(dropTarget);
                 if (source == target)
                 {
-                    target.Move(target.IndexOf(tileItem), Math.Min(index, target.Count - 1));
+                    // Taking the tile out first moves every later tile one place forward.
+                    int oldIndex = target.IndexOf(tileItem);
+                    target.Move(oldIndex, index > oldIndex ? index - 1 : index);
                 }
                 else
                 {
