@@ -717,7 +717,7 @@ namespace QuickStart
                 // conversion returned null. The preprocessing settings are read from the registry
                 // on each click, so changed values apply to the next screenshot.
                 var bitmapList = new System.Collections.Generic.List<Bitmap>();
-                var bitmap = capturedImage.ToBitmap();
+                using var bitmap = capturedImage.ToBitmap();
                 if (bitmap != null)
                 {
                     bitmapList.Add(bitmap);

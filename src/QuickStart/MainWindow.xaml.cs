@@ -408,6 +408,7 @@ namespace QuickStart
             if (realClose)
             {
                 m_GlobalHook.KeyDown -= M_GlobalHook_KeyDown;
+                m_GlobalHook.Dispose();
                 base.OnClosing(e);
             }
             else

@@ -34,13 +34,16 @@ public class OcrTextTests
         CultureInfo.CurrentCulture = new CultureInfo("de-DE");
         var hocr = Page(
             Line("20", Word("Hello", 10, 10, 60, 30, 95), Word("World", 65, 10, 120, 30, 93)),
-            Line("24.5", Word("R&amp;D", 10, 50, 90, 75, 90)).Replace("ocr_line", "ocr_header"));
+            Line("24.5", Word("R&amp;D", 10, 50, 90, 75, 90)).Replace("ocr_line", "ocr_header"),
+            // Too far apart to merge; the right word sits a little higher.
+            Line("20", Word("left", 10, 104, 60, 124, 95), Word("right", 300, 100, 360, 120, 95)));
 
         var html = new PaperDoc(hocr).MergeOcrDataEntities(10, 3).ToWordFriendlyHtml();
 
         var nl = Environment.NewLine;
         Assert.Equal(
-            "<div>" + nl + "<p style=\"font-size:20px\">Hello World</p><p style=\"font-size:24.5px\">R&amp;D</p></div>" + nl,
+            "<div>" + nl + "<p style=\"font-size:20px\">Hello World</p><p style=\"font-size:24.5px\">R&amp;D</p>"
+            + "<p style=\"font-size:20px\">left right</p></div>" + nl,
             html);
     }
 

@@ -178,10 +178,10 @@ namespace QuickStart.Controls
         protected override Size ArrangeOverride(Size finalSize)
         {
             if (Children.Count == 0)
-                return base.MeasureOverride(finalSize);
+                return base.ArrangeOverride(finalSize);
 
             if (Children[0] is not TileItemControl firstChild)
-                return base.MeasureOverride(finalSize);
+                return base.ArrangeOverride(finalSize);
 
             int fullTileItemCounter = Children.Count; // how many tileItems the QuickStart has to arrange (either whole collection count or column max)
 
@@ -232,16 +232,24 @@ namespace QuickStart.Controls
             for (int i = tileItemStartIndexId; i < Children.Count; i++) // check all TileItems behind the first one
             {
 
+                // A skipped child still counts, since callers start the next row at this count.
                 if (Children[i] is not TileItemControl currTileItemControl)
+                {
+                    sumOfFittingTileItems++;
                     continue;
+                }
                 TileItem currTileItem = currTileItemControl.TileItem;
 
                 if (currTileItem == null)
+                {
+                    sumOfFittingTileItems++;
                     continue;
+                }
 
                 if (!hasTwoColumns) // if row has no double column control it is easier to check if fully available on the panel starting from top left corner 
                 {
-                    if (currentX + currTileItem.TileWidth < currTileItem.TileLayoutControlWidth - ScrollBarWidth + 0.1)
+                    // An empty row always takes its first tile, so every row advances.
+                    if (sumOfFittingTileItems == 0 || currentX + currTileItem.TileWidth < currTileItem.TileLayoutControlWidth - ScrollBarWidth + 0.1)
                     {
                         arrangeTileItem(arrageTileItems, currTileItemControl, currentX, currentY);
 
@@ -256,7 +264,7 @@ namespace QuickStart.Controls
                 {
                     if (nextItemIsLeft) // place item on top next to lastArrangedTileItem
                     {
-                        if (currentX + currTileItem.TileWidth < currTileItem.TileLayoutControlWidth - ScrollBarWidth + 0.1)
+                        if (sumOfFittingTileItems == 0 || currentX + currTileItem.TileWidth < currTileItem.TileLayoutControlWidth - ScrollBarWidth + 0.1)
                         {
                             arrangeTileItem(arrageTileItems, currTileItemControl, currentX, currentY);
                             sumOfFittingTileItems++;

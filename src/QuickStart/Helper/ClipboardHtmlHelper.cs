@@ -75,6 +75,7 @@ public static class ClipboardHtmlHelper
                 }
 
                 text = text.Replace(@"\", @"\\").Replace("{", @"\{").Replace("}", @"\}");
+                text = Regex.Replace(text, @"[^\x00-\x7F]", match => @"\u" + (short)match.Value[0] + "?"); // ANSI RTF: non-ASCII as \uN?
                 rtf.Append(text);
                 rtf.Append(@"\par ");
             }
@@ -83,6 +84,7 @@ public static class ClipboardHtmlHelper
         {
             string? text = HtmlToPlainText(html);
             text = text.Replace(@"\", @"\\").Replace("{", @"\{").Replace("}", @"\}");
+            text = Regex.Replace(text, @"[^\x00-\x7F]", match => @"\u" + (short)match.Value[0] + "?"); // ANSI RTF: non-ASCII as \uN?
             rtf.Append(@"\fs24 ");
             rtf.Append(text);
         }

@@ -1,6 +1,7 @@
 /*
  * Asks the shell, through SHGetFileInfo, for the small or large icon it would show for a path,
- * using attribute-based lookup. The returned icon handle is wrapped in a System.Drawing.Icon.
+ * using attribute-based lookup. The returned icon is copied into a System.Drawing.Icon that owns
+ * its handle, and the shell's handle is destroyed.
  */
 using System.Drawing;
 using System.Runtime.InteropServices;
@@ -25,6 +26,9 @@ public static class IconHelper
 
     [DllImport("gdi32.dll", SetLastError = true)]
     private static extern bool DeleteObject(IntPtr hObjetc);
+
+    [DllImport("user32.dll", SetLastError = true)]
+    private static extern bool DestroyIcon(IntPtr hIcon);
 
     /// <summary>
     /// Contains information about a file object.
@@ -67,6 +71,11 @@ public static class IconHelper
 
         var result = SHGetFileInfo(path, attributes, out info, (uint)Marshal.SizeOf(info), flags);
         // A zero return means the shell found no information, and that is reported as null.
-        return result == 0 ? null : Icon.FromHandle(info.hIcon);
+        if (result == 0)
+            return null;
+
+        var icon = (Icon)Icon.FromHandle(info.hIcon).Clone();
+        DestroyIcon(info.hIcon);
+        return icon;
     }
 }

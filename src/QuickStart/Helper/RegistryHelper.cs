@@ -66,16 +66,16 @@ public static class RegistryHelper
             // The getter reports true only when the full CLSID, GUID and InprocServer32 path
             // exists and its default value is present and empty. Any missing key along the way
             // gives false.
-            var key = Registry.CurrentUser.OpenSubKey(Explorer_Context_RegistryKey, true);
+            using var key = Registry.CurrentUser.OpenSubKey(Explorer_Context_RegistryKey, true);
 
             if (key == null)
                 return false;
 
-            var key2 = key.OpenSubKey(Explorer_Context_CLSID);
+            using var key2 = key.OpenSubKey(Explorer_Context_CLSID);
             if (key2 == null)
                 return false;
 
-            var key3 = key2.OpenSubKey(Explorer_Context_CLSID_Child);
+            using var key3 = key2.OpenSubKey(Explorer_Context_CLSID_Child);
             if (key3 == null)
                 return false;
 

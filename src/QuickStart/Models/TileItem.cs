@@ -589,13 +589,15 @@ namespace QuickStart.Models
                 }
                 else
                 {
-                    // A folder given to a recognised console program is passed as --cd="folder".
-                    // For example, git-cmd.exe with C:\Repo gets --cd="C:\Repo".
+                    // A folder given to a recognised console program becomes its working folder.
+                    // Only git-cmd.exe also gets it as --cd="folder", e.g. --cd="C:\Repo"; the
+                    // other programs do not know that option and get no arguments.
                     if (Directory.Exists(Arguments) && IsConsoleApplication())
                     {
                         // if the user gave a directory as the workdir param of a console application
                         string cmdArgument = "--cd=" + "\"" + Arguments + "\"";
-                        processStartInfo.Arguments = cmdArgument;
+                        processStartInfo.WorkingDirectory = Arguments;
+                        processStartInfo.Arguments = Path.Contains("git-cmd.exe") ? cmdArgument : "";
                     }
                     else if (Path.Contains("File Explorer.lnk"))
                     {

@@ -71,9 +71,9 @@ public class TileItemCollection : ObservableCollection<TileItem>, INotifyPropert
                 if (this[i].TileItemType ==
                     TileItemType.PlaceHolderTileItem)
                 {
-                    // remove the tileitem at position i
-                    // changing the index of following tile items
-                    RemoveAt(i);
+                    // remove the tileitem at position i; the following tile items move down one
+                    // index, so i steps back to look at the one now at position i
+                    RemoveAt(i--);
                 }
             }
         }

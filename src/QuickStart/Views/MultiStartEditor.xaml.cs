@@ -227,11 +227,12 @@ namespace QuickStart.Views
 
             if (newTile)
             {
-                // A new tile takes its width and background from the group's first tile and is
-                // added at index Count, which is the end of the group.
-                EditTileItem.TileLayoutControlWidth = TargetTileGroup.TileItemCollection.FirstOrDefault().TileLayoutControlWidth;
+                // A new tile takes its width and background from the group's first tile, in an
+                // empty group the manager's width and its own background, and is added at index
+                // Count, which is the end of the group.
+                EditTileItem.TileLayoutControlWidth = TargetTileGroup.TileItemCollection.FirstOrDefault()?.TileLayoutControlWidth ?? TargetTileGroup.TileItemManagerParent.TileLayoutControlWidth;
                 EditTileItem.TileItemCollectionParent = TargetTileGroup.TileItemCollection;
-                EditTileItem.BackgroundColor = TargetTileGroup.TileItemCollection.FirstOrDefault().BackgroundColor;
+                EditTileItem.BackgroundColor = TargetTileGroup.TileItemCollection.FirstOrDefault()?.BackgroundColor ?? EditTileItem.BackgroundColor;
                 int newTileItemPosition = TargetTileGroup.TileItemCollection.Count;
                 TargetTileGroup.AddTileItem(EditTileItem, newTileItemPosition);
                 TargetTileGroup.TileItemManagerParent.SaveTileLayout();

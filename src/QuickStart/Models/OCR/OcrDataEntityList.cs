@@ -1,8 +1,9 @@
 /*
  * Turns a list of recognized words into an HTML fragment for pasting into word processors. Words
  * with non-blank text are sorted by top edge, then left edge, and grouped into lines. The local
- * FlushLine function writes each line, HTML-encoding the text and adding an inline font size when
- * FontSize is set. The output is one div, and an empty list gives an empty string.
+ * FlushLine function writes each line as one paragraph in left-to-right order, HTML-encoding the
+ * text and adding an inline font size when FontSize is set. The output is one div, and an empty
+ * list gives an empty string.
  */
 using System.Text;
 using System.Net;
@@ -48,9 +49,9 @@ namespace QuickStart.Models.OCR
             int? currentBaselineY = null;
             List<OcrDataEntity> currentLine = new List<OcrDataEntity>();
 
-            // Each word becomes its own p element, with a space between neighbouring words.
-            // FlushLine also clears the line and its baseline, so the next entry starts a new
-            // line.
+            // Each line becomes one p element, its words sorted by left edge with a space between
+            // neighbours; the first word's size sets the paragraph's. FlushLine also clears the
+            // line and its baseline, so the next entry starts a new line.
             void FlushLine()
             {
                 if (currentLine.Count == 0)
@@ -58,6 +59,7 @@ namespace QuickStart.Models.OCR
                     return;
                 }
 
+                currentLine.Sort((a, b) => a.X1.CompareTo(b.X1));
                 for (int i = 0; i < currentLine.Count; i++)
                 {
                     var e = currentLine[i];
@@ -72,7 +74,12 @@ namespace QuickStart.Models.OCR
                         sizeStyle = $" style=\"font-size:{relative.ToString("0.#", System.Globalization.CultureInfo.InvariantCulture)}px\"";
                     }
 
-                    sb.Append($"<p{sizeStyle}>{escaped}</p>");
+                    if (i == 0)
+                    {
+                        sb.Append($"<p{sizeStyle}>");
+                    }
+
+                    sb.Append(escaped);
 
                     // Leerzeichen zwischen Wörtern desselben Blocks (optional)
                     if (i < currentLine.Count - 1)
@@ -81,6 +88,7 @@ namespace QuickStart.Models.OCR
                     }
                 }
 
+                sb.Append("</p>");
                 currentLine.Clear();
                 currentBaselineY = null;
             }
