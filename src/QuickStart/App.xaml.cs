@@ -34,8 +34,8 @@ public partial class App : Application
                     return;
                 }
 
-                nint windowname = WindowFinder.FindWindowHandle(other.Id, "MainWindow");
-                if (windowname != IntPtr.Zero)
+                nint windowHandle = WindowFinder.FindWindowHandle(other.Id, "MainWindow");
+                if (windowHandle != IntPtr.Zero)
                 {
                     // Quoting keeps spaced arguments whole once joined, e.g. C:\My App becomes
                     // "C:\My App".
@@ -46,7 +46,7 @@ public partial class App : Application
                             e.Args[i] = $"\"{e.Args[i]}\"";
                         }
                     }
-                    UnsafeNative.SendMessage(windowname, string.Join(" ", e.Args));
+                    UnsafeNative.SendMessage(windowHandle, string.Join(" ", e.Args));
                 }
                 // Exits even when no window was found, dropping the arguments.
                 Shutdown();

@@ -240,12 +240,12 @@ namespace QuickStart
             runAsAdministrator.Click += RunAsAdministratorMenu_Click;
             more.Items.Add(runAsAdministrator);
 
-            var openFileLocatiopn = new MenuItem
+            var openFileLocation = new MenuItem
             {
                 Header = "Dateispeicherort öffnen" // Open file location
             };
-            openFileLocatiopn.Click += OpenFileLocationMenu_Click;
-            more.Items.Add(openFileLocatiopn);
+            openFileLocation.Click += OpenFileLocationMenu_Click;
+            more.Items.Add(openFileLocation);
             listTreeViewContextMenu.Items.Add(more);
 
             // Assigned once to the whole list view; tree items receive the same menu on right
@@ -572,7 +572,7 @@ namespace QuickStart
             IsMouseOverContextMenuOrTile = false;
         }
 
-        public void MainTileLayoutControl_TileItemDragDropped(TileItem tilItem)
+        public void MainTileLayoutControl_TileItemDragDropped(TileItem tileItem)
         {
             // Any drag-and-drop move of a tile saves the whole layout through the manager.
             tileItemManager.SaveTileLayout();

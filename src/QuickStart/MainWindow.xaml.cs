@@ -101,8 +101,8 @@ namespace QuickStart
             List<FileData> startMenuFileDataListUser =
                 quickStartFileManager.GetFileDataList(Path2Watch.StartMenuUser);
             startMenuFileDataList.AddRange(startMenuFileDataListUser);
-            var list3 = quickStartFileManager.GetFileDataListFromCommonStartMenuFolderPath();
-            startMenuFileDataList.AddRange(list3);
+            var commonStartMenuFileDataList = quickStartFileManager.GetFileDataListFromCommonStartMenuFolderPath();
+            startMenuFileDataList.AddRange(commonStartMenuFileDataList);
             startMenuFileDataList = quickStartFileManager.CleanList(startMenuFileDataList);
 
             openQuickMenuStartPopup();

@@ -64,8 +64,8 @@ namespace QuickStart.Controls
 
         public void AddItem(TileItem item)
         {
-            TileItemControl MyNewUserControl = new TileItemControl();
-            MyNewUserControl.TileItem = item;
+            TileItemControl tileItemControl = new TileItemControl();
+            tileItemControl.TileItem = item;
         }  
 
         /// <summary>

@@ -220,15 +220,15 @@ namespace QuickStart.Controls
             return height;
         }
 
-        private int GetFittingTileItemNumberInRow(double height, int tileItemStartIndexId, bool hasTwoColumns, double topOffset = 0, bool arrageTileItems = false)
+        private int GetFittingTileItemNumberInRow(double height, int tileItemStartIndexId, bool hasTwoColumns, double topOffset = 0, bool arrangeTileItems = false)
         {
             int sumOfFittingTileItems = 0;
 
-            bool nextItemIsLeft = true; // for double column rows, where is the next tileItem arraged (new row, left or right). Only used when hasTwoColumns is true
+            bool nextItemIsLeft = true; // for double column rows, where is the next tileItem arranged (new row, left or right). Only used when hasTwoColumns is true
             double currentX = 0;
             double currentY = topOffset;
 
-            TileItem lastArragedTileItem = null;
+            TileItem lastArrangedTileItem = null;
             for (int i = tileItemStartIndexId; i < Children.Count; i++) // check all TileItems behind the first one
             {
 
@@ -251,7 +251,7 @@ namespace QuickStart.Controls
                     // An empty row always takes its first tile, so every row advances.
                     if (sumOfFittingTileItems == 0 || currentX + currTileItem.TileWidth < currTileItem.TileLayoutControlWidth - ScrollBarWidth + 0.1)
                     {
-                        arrangeTileItem(arrageTileItems, currTileItemControl, currentX, currentY);
+                        arrangeTileItem(arrangeTileItems, currTileItemControl, currentX, currentY);
 
                         currentX += currTileItem.TileWidth;
                         sumOfFittingTileItems++;
@@ -266,7 +266,7 @@ namespace QuickStart.Controls
                     {
                         if (sumOfFittingTileItems == 0 || currentX + currTileItem.TileWidth < currTileItem.TileLayoutControlWidth - ScrollBarWidth + 0.1)
                         {
-                            arrangeTileItem(arrageTileItems, currTileItemControl, currentX, currentY);
+                            arrangeTileItem(arrangeTileItems, currTileItemControl, currentX, currentY);
                             sumOfFittingTileItems++;
                         }
                         else
@@ -284,14 +284,14 @@ namespace QuickStart.Controls
                             currentY = topOffset;
                         }
                     }
-                    else // place item next to lastArragedTileItem
+                    else // place item next to lastArrangedTileItem
                     {
                         if (currTileItem.TileSize == TileSize.ExtraSmall) // if it is a normal X*1 size item it may not fit since the height of the single column
                         {
                             
                             if (currentX < currTileItem.TileLayoutControlWidth - ScrollBarWidth + 0.1) // therefore we check to have some free space
                             {
-                                arrangeTileItem(arrageTileItems, currTileItemControl, currentX, currentY);
+                                arrangeTileItem(arrangeTileItems, currTileItemControl, currentX, currentY);
 
                                 currentX += currTileItem.TileWidth;
                                 currentY = topOffset;
@@ -302,12 +302,12 @@ namespace QuickStart.Controls
                         else // if it is a normal X*2 size item (big node) we can arrange it this huge one only next to another big node
                         {
                             // the QuickStart is on its smallest width so we check if the tileItem fits in the first place
-                            if (lastArragedTileItem!=null && lastArragedTileItem.TileSize == TileSize.ExtraSmall)
-                                currentX += lastArragedTileItem.TileWidth;
+                            if (lastArrangedTileItem!=null && lastArrangedTileItem.TileSize == TileSize.ExtraSmall)
+                                currentX += lastArrangedTileItem.TileWidth;
 
                             if (currentX + currTileItem.TileWidth < currTileItem.TileLayoutControlWidth - ScrollBarWidth + 0.1)
                             {
-                                arrangeTileItem(arrageTileItems, currTileItemControl, currentX, topOffset);
+                                arrangeTileItem(arrangeTileItems, currTileItemControl, currentX, topOffset);
 
                                 currentX += currTileItem.TileWidth;
                                 currentY = topOffset;
@@ -320,7 +320,7 @@ namespace QuickStart.Controls
                         nextItemIsLeft = true;
                     }
 
-                    lastArragedTileItem = currTileItem;
+                    lastArrangedTileItem = currTileItem;
                 }
             }
             return sumOfFittingTileItems;
@@ -328,9 +328,9 @@ namespace QuickStart.Controls
 
 
 
-        private void arrangeTileItem(bool arrageTileItems, TileItemControl currTileItemControl, double currentX, double currentY)
+        private void arrangeTileItem(bool arrangeTileItems, TileItemControl currTileItemControl, double currentX, double currentY)
         {
-            if (arrageTileItems)
+            if (arrangeTileItems)
             {
                 var size = new Size(currTileItemControl.TileItem.TileWidth, currTileItemControl.TileItem.TileHeight);
                 currTileItemControl.Arrange(new Rect(new Point(currentX, currentY), size));

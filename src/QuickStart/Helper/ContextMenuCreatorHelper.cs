@@ -83,15 +83,15 @@ namespace QuickStart.Helper
 
             Style menuItemStyle = (Style)mainWindow.FindResource(typeof(MenuItem));
 
-            MenuItem confimMenuItem = new()
+            MenuItem configurationMenuItem = new()
             {
                 Name = "Configuration",
                 Header = "Configuration",
                 Icon = new MaterialIcon { Kind = MaterialIconKind.SettingsOutline },
                 Style = menuItemStyle
             };
-            confimMenuItem.Click += NotifyOpenConfigurationClick;
-            mainContextMenu.Items.Add(confimMenuItem);
+            configurationMenuItem.Click += NotifyOpenConfigurationClick;
+            mainContextMenu.Items.Add(configurationMenuItem);
 
             MenuItem exitMenuItem = new()
             {
@@ -122,8 +122,8 @@ namespace QuickStart.Helper
             {
                 if (item is MenuItem menuItem)
                 {
-                    menuItem.MouseEnter += ExitMenuItem_MouseEnter;
-                    menuItem.MouseLeave += ExitMenuItem_MouseLeave;
+                    menuItem.MouseEnter += NotifyContextMenuItem_MouseEnter;
+                    menuItem.MouseLeave += NotifyContextMenuItem_MouseLeave;
                 }
 
             }
@@ -141,12 +141,12 @@ namespace QuickStart.Helper
             return mainContextMenu;
         }
 
-        private void ExitMenuItem_MouseEnter(object sender, MouseEventArgs e)
+        private void NotifyContextMenuItem_MouseEnter(object sender, MouseEventArgs e)
         {
             hoverNotifyContextMenuItemCounter++;
         }
 
-        private void ExitMenuItem_MouseLeave(object sender, MouseEventArgs e)
+        private void NotifyContextMenuItem_MouseLeave(object sender, MouseEventArgs e)
         {
             hoverNotifyContextMenuItemCounter--;
             if (!closeNotifyContextMenuTimer.IsEnabled)
@@ -188,15 +188,15 @@ namespace QuickStart.Helper
                 Style = (Style)quickStartPopup.FindResource(typeof(ContextMenu))
             };
 
-            MenuItem confimMenuItem = new()
+            MenuItem configurationMenuItem = new()
             {
                 Name = "Configuration",
                 Header = "Configuration",
                 Icon = new MaterialIcon { Kind = MaterialIconKind.SettingsOutline },
                 Style = (Style)quickStartPopup.FindResource(typeof(MenuItem))
             };
-            confimMenuItem.Click += OpenConfigurationClick;
-            mainContextMenu.Items.Add(confimMenuItem);
+            configurationMenuItem.Click += OpenConfigurationClick;
+            mainContextMenu.Items.Add(configurationMenuItem);
 
             MenuItem recentlyUsedVisibilityMenuItem = new()
             {
@@ -400,15 +400,15 @@ namespace QuickStart.Helper
         private void AddMultiStarterTileItem_Click(object sender, RoutedEventArgs e)
         {
             ContextMenu contextMenu = (sender as MenuItem).Parent as ContextMenu;
-            TileGroup currentTileItem = contextMenu.Tag as TileGroup;
-            if (currentTileItem == null)
+            TileGroup currentGroup = contextMenu.Tag as TileGroup;
+            if (currentGroup == null)
             {
                 return;
             }
 
             QuickStartPopup quickStartPopup = Window.GetWindow(contextMenu.PlacementTarget as FrameworkElement) as QuickStartPopup;
 
-            MultiStartEditor multiStartEditor = new MultiStartEditor(currentTileItem)
+            MultiStartEditor multiStartEditor = new MultiStartEditor(currentGroup)
             {
                 WindowStyle = WindowStyle.None,
                 AllowsTransparency = true,
@@ -470,27 +470,27 @@ namespace QuickStart.Helper
             {
                 return;
             }
-            ObservableCollection<TileGroup> TileGroupCollection = currentGroup.TileItemManagerParent.TileGroupCollection;
-            TileGroup newtileGroup = new TileGroup
+            ObservableCollection<TileGroup> tileGroupCollection = currentGroup.TileItemManagerParent.TileGroupCollection;
+            TileGroup newTileGroup = new TileGroup
             {
                 GroupName = "New Group",
                 TileItemManagerParent = currentGroup.TileItemManagerParent
             };
-            TileGroupCollection.Add(newtileGroup);
+            tileGroupCollection.Add(newTileGroup);
             double layoutWidth = currentGroup.TileItemManagerParent.TileLayoutControlWidth;
-            currentGroup.TileItemManagerParent.AddPlaceHolderTileItemToGroup(newtileGroup, layoutWidth);
+            currentGroup.TileItemManagerParent.AddPlaceHolderTileItemToGroup(newTileGroup, layoutWidth);
 
-            newtileGroup.TileItemManagerParent.SaveTileLayout();
+            newTileGroup.TileItemManagerParent.SaveTileLayout();
         }
 
         private void MoveGroupPosition_Click(object sender, RoutedEventArgs e)
         {
-            MenuItem currentMenuItemm = sender as MenuItem;
-            TileGroup currentGroup = (((((currentMenuItemm.Parent as System.Windows.Controls.MenuItem).Parent as ContextMenu).Tag as TileGroup)));
+            MenuItem currentMenuItem = sender as MenuItem;
+            TileGroup currentGroup = (((((currentMenuItem.Parent as System.Windows.Controls.MenuItem).Parent as ContextMenu).Tag as TileGroup)));
 
             int oldIndex = currentGroup.TileItemManagerParent.TileGroupCollection.IndexOf(currentGroup);
 
-            switch (currentMenuItemm.Name)
+            switch (currentMenuItem.Name)
             {
                 case "MoveTopItem": currentGroup.TileItemManagerParent.TileGroupCollection.Move(oldIndex, 0); break;
                 case "MoveUpItem": currentGroup.TileItemManagerParent.TileGroupCollection.Move(oldIndex, oldIndex - 1); break;
@@ -721,7 +721,7 @@ namespace QuickStart.Helper
             }
         }
 
-        private void EditWindow_TileItemPropertyChanged(object sender, TileItem tilItem)
+        private void EditWindow_TileItemPropertyChanged(object sender, TileItem tileItem)
         {
             return;
         }

@@ -25,7 +25,7 @@ public static class IconHelper
     private const uint SHGFI_USEFILEATTRIBUTES = 0x10;
 
     [DllImport("gdi32.dll", SetLastError = true)]
-    private static extern bool DeleteObject(IntPtr hObjetc);
+    private static extern bool DeleteObject(IntPtr hObject);
 
     [DllImport("user32.dll", SetLastError = true)]
     private static extern bool DestroyIcon(IntPtr hIcon);

@@ -66,22 +66,22 @@ public static class RegistryHelper
             // The getter reports true only when the full CLSID, GUID and InprocServer32 path
             // exists and its default value is present and empty. Any missing key along the way
             // gives false.
-            using var key = Registry.CurrentUser.OpenSubKey(Explorer_Context_RegistryKey, true);
+            using var clsidKey = Registry.CurrentUser.OpenSubKey(Explorer_Context_RegistryKey, true);
 
-            if (key == null)
+            if (clsidKey == null)
                 return false;
 
-            using var key2 = key.OpenSubKey(Explorer_Context_CLSID);
-            if (key2 == null)
+            using var clsidEntryKey = clsidKey.OpenSubKey(Explorer_Context_CLSID);
+            if (clsidEntryKey == null)
                 return false;
 
-            using var key3 = key2.OpenSubKey(Explorer_Context_CLSID_Child);
-            if (key3 == null)
+            using var inprocServerKey = clsidEntryKey.OpenSubKey(Explorer_Context_CLSID_Child);
+            if (inprocServerKey == null)
                 return false;
 
             // GetValue(null) reads the key's unnamed default value, which is null when never set.
             // A bare key without that value therefore still counts as false.
-            var value = key3.GetValue(null);
+            var value = inprocServerKey.GetValue(null);
             if (value != null && value.ToString() == "")
             {
                 return true;
@@ -97,40 +97,40 @@ public static class RegistryHelper
             if (value == true)
             {
                 // Open or create key
-                var key = Registry.CurrentUser.OpenSubKey(Explorer_Context_RegistryKey, true);
+                var clsidKey = Registry.CurrentUser.OpenSubKey(Explorer_Context_RegistryKey, true);
 
-                if (key == null)
+                if (clsidKey == null)
                     throw new Exception(string.Format("'{0}' Key not found", Explorer_Context_RegistryKey));
 
-                var key2 = key.CreateSubKey(Explorer_Context_CLSID, true);
+                var clsidEntryKey = clsidKey.CreateSubKey(Explorer_Context_CLSID, true);
 
-                if (key2 == null)
+                if (clsidEntryKey == null)
                     throw new Exception(string.Format("'{0}' could not be created", Explorer_Context_CLSID));
 
-                var key3 = key2.CreateSubKey(Explorer_Context_CLSID_Child);
+                var inprocServerKey = clsidEntryKey.CreateSubKey(Explorer_Context_CLSID_Child);
 
-                if (key3 == null)
+                if (inprocServerKey == null)
                     throw new Exception(string.Format("'{0}' could not be created", Explorer_Context_CLSID_Child));
 
                 // Register the non-existent default value.
-                key3.SetValue(null, "");
+                inprocServerKey.SetValue(null, "");
 
                 // Simply close.
-                key3.Close();
-                key2.Close();
-                key.Close();
+                inprocServerKey.Close();
+                clsidEntryKey.Close();
+                clsidKey.Close();
             }
             else
             {
                 // Disabling removes the whole CLSID subtree. DeleteSubKeyTree without the
                 // throwOnMissingSubKey flag throws ArgumentException when the CLSID key is absent,
                 // and a missing parent key throws from the else branch.
-                using var key = Registry.CurrentUser.OpenSubKey(Explorer_Context_RegistryKey, true);
+                using var clsidKey = Registry.CurrentUser.OpenSubKey(Explorer_Context_RegistryKey, true);
 
                 // Prüfe, ob der übergeordnete Schlüssel existiert
-                if (key != null)
+                if (clsidKey != null)
                 {
-                    key.DeleteSubKeyTree(Explorer_Context_CLSID);
+                    clsidKey.DeleteSubKeyTree(Explorer_Context_CLSID);
                     Console.WriteLine(
                         "Der Schlüssel {86ca1aa0-34aa-4e8b-a509-50c905bae2a2} wurde erfolgreich gelöscht.");
                 }
@@ -169,14 +169,14 @@ public static class RegistryHelper
     /// position and a command subkey. Every CreateSubKey here opens an existing key, so calling
     /// this again simply rewrites the same values.
     /// </summary>
-    private static void AddContextMenuEntry(string registryKey, string param0)
+    private static void AddContextMenuEntry(string registryKey, string firstArgument)
     {
-        using var quickstartKey = Registry.CurrentUser.CreateSubKey(registryKey);
-        if (quickstartKey == null)
+        using var classKey = Registry.CurrentUser.CreateSubKey(registryKey);
+        if (classKey == null)
             throw new Exception("'" + registryKey + "' Key could not be created or opened");
 
         // Start a new subkey if it doesn't exist
-        using var shellKeys = quickstartKey.CreateSubKey("shell");
+        using var shellKeys = classKey.CreateSubKey("shell");
         if (shellKeys == null)
             throw new Exception("'" + registryKey + "\\shell' Key could not be created or opened");
 
@@ -191,14 +191,14 @@ public static class RegistryHelper
         shellKey.SetValue("Position", "Top");
 
         // Build the command line
-        var programPath = $"\"{exePath}\" \"{param0}\" \"%1\"";
+        var commandLine = $"\"{exePath}\" \"{firstArgument}\" \"%1\"";
 
         // Bind the App path to the Command to be started.
         using var key = shellKey.CreateSubKey("command", true);
         // Explorer replaces %1 with the clicked path, so for a file the command becomes
         // "<exePath>" "file" "C:\Docs\a.txt". The quotes keep paths that contain spaces as single
         // arguments.
-        key?.SetValue("", programPath);
+        key?.SetValue("", commandLine);
     }
     
     #region core settings

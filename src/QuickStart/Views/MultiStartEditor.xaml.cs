@@ -37,7 +37,7 @@ namespace QuickStart.Views
 {
     public partial class MultiStartEditor : Window
     {
-        public delegate void TileItemPropertyChangeHandler(object sender, TileItem tilItem);
+        public delegate void TileItemPropertyChangeHandler(object sender, TileItem tileItem);
         public event TileItemPropertyChangeHandler TileItemPropertyChanged;
 
 
@@ -246,7 +246,7 @@ namespace QuickStart.Views
             CloseWindow();
         }
 
-        private void buttons_ColorChanged(object? sender, ColorControl.ColorChangedEventArgs e)
+        private void ColorControl_ColorChanged(object? sender, ColorControl.ColorChangedEventArgs e)
         {
             // Runs on every change in the colour control, so the button and the item follow the
             // colour as it changes.
@@ -261,7 +261,7 @@ namespace QuickStart.Views
             ColorControl colorControl = tileIconColorEditor.ColorControls;
             colorControl.InitialColorBrush = new SolidColorBrush(this.editTileItem.MaterialIconColor);
             colorControl.SelectedColorBrush = new SolidColorBrush(this.editTileItem.MaterialIconColor);
-            colorControl.ColorChanged += buttons_ColorChanged;
+            colorControl.ColorChanged += ColorControl_ColorChanged;
 
             // A glass frame thickness of -1 stretches the frame over the whole window.
             WindowChrome.SetWindowChrome(tileIconColorEditor, new WindowChrome
@@ -276,7 +276,7 @@ namespace QuickStart.Views
             tileIconColorEditor.SetWindowPosition(mousePositionWPF);
 
             // This call blocks until the colour editor closes; changes reach the item meanwhile
-            // through buttons_ColorChanged.
+            // through ColorControl_ColorChanged.
             tileIconColorEditor.ShowDialog();
         }
 

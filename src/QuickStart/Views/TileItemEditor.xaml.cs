@@ -14,7 +14,7 @@ namespace QuickStart.Views
 {
     public partial class TileItemEditor : Window
     {
-        public delegate void TileItemPropertyChangeHandler(object sender, TileItem tilItem);
+        public delegate void TileItemPropertyChangeHandler(object sender, TileItem tileItem);
         public event TileItemPropertyChangeHandler TileItemPropertyChanged;
 
         private const int MinMonitorDistance = 10;

@@ -102,13 +102,13 @@ public class PaperDoc
                 var lineSize = OcrDataEntity.ParseXSize(line.GetAttributeValue("title", string.Empty));
 
                 // 每个单词
-                var paragraphs = line.SelectNodes(".//span[@class='ocrx_word']");
-                if (paragraphs != null)
+                var words = line.SelectNodes(".//span[@class='ocrx_word']");
+                if (words != null)
                 {
-                    foreach (var paragraph in paragraphs)
+                    foreach (var word in words)
                     {
-                        var title = paragraph.GetAttributeValue("title", string.Empty);
-                        var text = HttpUtility.HtmlDecode(paragraph.InnerText.Trim());
+                        var title = word.GetAttributeValue("title", string.Empty);
+                        var text = HttpUtility.HtmlDecode(word.InnerText.Trim());
                         var ocrDataEntity = OcrDataEntity.Parse(title, text);
                         ocrDataEntity.FontSize = lineSize;
                         if (!EnableTinyLowConfidenceFilter || !ShouldFilterWord(ocrDataEntity))
