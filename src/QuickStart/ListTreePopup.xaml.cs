@@ -311,9 +311,8 @@ namespace QuickStart
             // by Path. RecentFileDataCollection itself is not reordered, so the new order appears
             // once UpdateSearchResults rebuilds the collection from the list. The popup hides even
             // when nothing was selected.
-            if (RecentFilesListView.SelectedItem is FileData)
+            if (RecentFilesListView.SelectedItem is FileData fileData)
             {
-                var fileData = RecentFilesListView.SelectedItem as FileData;
                 fileData.StartProcess();
 
                 var searchFileData = _recentFileDataList.SingleOrDefault(r => r.Path == fileData.Path);
@@ -346,7 +345,7 @@ namespace QuickStart
             // Grid, so the menu opens on that item.
             if (fileData != null && fileData.Items.Count == 0)
             {
-                (GetGridFromMouseButtonEventArgs(e)).ContextMenu = listTreeViewContextMenu;
+                GetGridFromMouseButtonEventArgs(e).ContextMenu = listTreeViewContextMenu;
                 listTreeViewContextMenu.Visibility = Visibility.Visible;
             }
         }
@@ -435,7 +434,7 @@ namespace QuickStart
             }
             else
             {
-                this.Width = (monitorSizeWidth * PercentWidthSize / 3 * 2) + 0;
+                this.Width = monitorSizeWidth * PercentWidthSize / 3 * 2;
 
                 MainTileLayoutControl.Width = (this.Width - (Margins - 20)) / 2;
             }

@@ -52,13 +52,12 @@ namespace QuickStart.Controls
         {
             Debug.WriteLine("Parent OnItemsSourceChanged " + " e.OldValue= " + e.OldValue + " e.NewValue= " + e.NewValue);
             TileItemListControl control = d as TileItemListControl;
-            var newvalue = e.NewValue;
 
             // On a null value the type test fails, so the panel keeps whatever collection it had
             // before.
-            if (control != null && e.NewValue is TileItemCollection)
+            if (control != null && e.NewValue is TileItemCollection tileItemList)
             {
-                control.mySubChildPanel.TileItemList = e.NewValue as TileItemCollection;
+                control.mySubChildPanel.TileItemList = tileItemList;
             }
         }  
 

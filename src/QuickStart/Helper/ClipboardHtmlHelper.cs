@@ -53,10 +53,9 @@ public static class ClipboardHtmlHelper
         rtf.Append(@"{\fonttbl{\f0 Calibri;}}");
         rtf.Append(@"{\colortbl;\red0\green0\blue0;}\r\n");
 
-        string s = html;
         string pattern = @"<p(?:\s+style=""font-size:([0-9.]+)px"")?>(.*?)</p>";
         var regex = new Regex(pattern, RegexOptions.IgnoreCase | RegexOptions.Singleline);
-        var matches = regex.Matches(s);
+        var matches = regex.Matches(html);
 
         if (matches.Count > 0)
         {

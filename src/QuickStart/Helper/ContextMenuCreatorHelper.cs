@@ -162,7 +162,7 @@ namespace QuickStart.Helper
 
         private void NotifyExitClick(object sender, RoutedEventArgs e)
         {
-            if ((((sender as MenuItem).Parent as ContextMenu).Tag as MainWindow) is not MainWindow mainWindow)
+            if (((sender as MenuItem).Parent as ContextMenu).Tag is not MainWindow mainWindow)
             {
                 return;
             }
@@ -172,7 +172,7 @@ namespace QuickStart.Helper
 
         private void NotifyOpenConfigurationClick(object sender, RoutedEventArgs e)
         {
-            if ((((sender as MenuItem).Parent as ContextMenu).Tag as MainWindow) is not MainWindow mainWindow)
+            if (((sender as MenuItem).Parent as ContextMenu).Tag is not MainWindow mainWindow)
             {
                 return;
             }
@@ -285,7 +285,7 @@ namespace QuickStart.Helper
 
         private void OpenConfigurationClick(object sender, RoutedEventArgs e)
         {
-            if ((((sender as MenuItem).Parent as ContextMenu).Tag as QuickStartPopup) is not QuickStartPopup quickStartPopup)
+            if (((sender as MenuItem).Parent as ContextMenu).Tag is not QuickStartPopup quickStartPopup)
             {
                 return;
             }
@@ -465,7 +465,7 @@ namespace QuickStart.Helper
 
         private void AddNewGroup_Click(object sender, RoutedEventArgs e)
         {
-            TileGroup currentGroup = (((sender as MenuItem).Parent as ContextMenu).Tag as TileGroup);
+            TileGroup currentGroup = ((sender as MenuItem).Parent as ContextMenu).Tag as TileGroup;
             if (currentGroup == null)
             {
                 return;
@@ -486,7 +486,7 @@ namespace QuickStart.Helper
         private void MoveGroupPosition_Click(object sender, RoutedEventArgs e)
         {
             MenuItem currentMenuItem = sender as MenuItem;
-            TileGroup currentGroup = (((((currentMenuItem.Parent as System.Windows.Controls.MenuItem).Parent as ContextMenu).Tag as TileGroup)));
+            TileGroup currentGroup = ((currentMenuItem.Parent as MenuItem).Parent as ContextMenu).Tag as TileGroup;
 
             int oldIndex = currentGroup.TileItemManagerParent.TileGroupCollection.IndexOf(currentGroup);
 
@@ -504,7 +504,7 @@ namespace QuickStart.Helper
         private void MoveMenuItem_MouseEnter(object sender, MouseEventArgs e)
         {
             MenuItem currentMenuItem = sender as MenuItem;
-            TileGroup currentGroup = (((currentMenuItem.Parent as ContextMenu).Tag as TileGroup));
+            TileGroup currentGroup = (currentMenuItem.Parent as ContextMenu).Tag as TileGroup;
             int oldIndex = currentGroup.TileItemManagerParent.TileGroupCollection.IndexOf(currentGroup);
 
             MenuItem moveTopItem = (currentMenuItem.Items[0] as MenuItem)!;
@@ -542,8 +542,7 @@ namespace QuickStart.Helper
             Point screenPoint = new(screenPointUnscaled.X, screenPointUnscaled.Y);
 
             dialog.SetWindowPosition(screenPoint);
-            bool result = dialog.ShowDialog() == true;
-            if (result == true)
+            if (dialog.ShowDialog() == true)
             {
                 currentGroup.GroupName = dialog.Answer;
             }
@@ -635,13 +634,12 @@ namespace QuickStart.Helper
 
         private void DuplicateTileItemMenuItem_Click(object sender, RoutedEventArgs e)
         {
-            if (sender is not MenuItem)
+            if (sender is not MenuItem menuItem)
             {
                 return;
             }
 
-            MenuItem menuItem = sender as MenuItem;
-            if ((menuItem.Parent as ContextMenu) is not ContextMenu contextMenu)
+            if (menuItem.Parent is not ContextMenu contextMenu)
             {
                 return;
             }
@@ -728,7 +726,7 @@ namespace QuickStart.Helper
 
         private void UnpinMenuItem_Click(object sender, RoutedEventArgs e)
         {
-            TileItem? tileItem = (((sender as MenuItem).Parent as ContextMenu).Tag as TileItem);
+            TileItem? tileItem = ((sender as MenuItem).Parent as ContextMenu).Tag as TileItem;
             tileItem.IsDeleted = true;
         }
 
@@ -736,7 +734,7 @@ namespace QuickStart.Helper
         {
             MenuItem currentMenuItem = sender as MenuItem;
 
-            TileSize tileSize = (((currentMenuItem?.Parent as ContextMenu).Tag as TileItem)!).TileSize;
+            TileSize tileSize = ((currentMenuItem?.Parent as ContextMenu).Tag as TileItem).TileSize;
             foreach (MenuItem resizeItem in currentMenuItem.Items)
             {
                 switch (resizeItem.Header as string)
@@ -753,9 +751,9 @@ namespace QuickStart.Helper
         {
             MenuItem currentSizeMenuItem = sender as MenuItem;
 
-            ContextMenu currentContextMenu = ((currentSizeMenuItem.Parent as MenuItem).Parent as ContextMenu);
+            ContextMenu currentContextMenu = (currentSizeMenuItem.Parent as MenuItem).Parent as ContextMenu;
 
-            TileItem? tileItem = (((currentContextMenu as ContextMenu).Tag as TileItem)!);
+            TileItem? tileItem = currentContextMenu.Tag as TileItem;
 
             switch (currentSizeMenuItem.Header as string)
             {
@@ -765,8 +763,8 @@ namespace QuickStart.Helper
                 case "Extra Large": tileItem.TileSize = TileSize.ExtraLarge; break;
             }
 
-            TileItemControl tileItemControl = ((currentContextMenu.PlacementTarget as TileItemControl)!);
-            TileItemListControlPanel tileItemListControlPanel = ((tileItemControl.Parent as TileItemListControlPanel)!);
+            TileItemControl tileItemControl = currentContextMenu.PlacementTarget as TileItemControl;
+            TileItemListControlPanel tileItemListControlPanel = tileItemControl.Parent as TileItemListControlPanel;
             tileItemListControlPanel.Refresh();
         }
     }

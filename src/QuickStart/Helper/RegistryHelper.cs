@@ -260,12 +260,8 @@ public static class RegistryHelper
     /// </summary>
     public static string ThemeName
     {
-        get
-        {
-            // Returns an empty string when no theme was ever saved.
-            var stringValue = LoadSettings(Keys.ThemeName);
-            return stringValue;
-        }
+        // Returns an empty string when no theme was ever saved.
+        get => LoadSettings(Keys.ThemeName);
         set => SaveSettings(Keys.ThemeName, value);
     }
 
