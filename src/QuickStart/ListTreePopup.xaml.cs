@@ -1,7 +1,7 @@
 /*
  * Drives the launcher popup: the constructor copies the recent-file and start-menu lists into
  * observable collections bound to the list, tree and tile controls, and installs global keyboard
- * and mouse hooks that hide the window on a key code of 27 or on a click outside it. Callers size
+ * and mouse hooks that hide the window on Esc or on a click outside it. Callers size
  * and place it at the cursor with SetWindowPositionAndSize, choose the column layout with
  * ShowRecentVisibility and then call ShowPopup. The two private lists stay the unfiltered source,
  * and every search rebuilds the bound collections from them. Clicks start entries through
@@ -383,9 +383,9 @@ namespace QuickStart
 
         private void GlobalHookKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            // Hides the popup when the typed character code is 27. Handled does not stop a key
-            // press, so the key still reaches the focused program.
-            if (e.KeyChar == 27)
+            // Hides the popup when Esc is typed. Handled does not stop a key press, so the key still
+            // reaches the focused program.
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 this.Hide();
                 e.Handled = true;

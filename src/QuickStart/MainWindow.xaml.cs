@@ -327,7 +327,7 @@ namespace QuickStart
 
         private void M_GlobalHook_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            if (e.KeyValue == 81)
+            if (e.KeyCode == Keys.Q)
             {
                 if (e.Alt && !e.Control)
                 {
