@@ -75,21 +75,21 @@ namespace QuickStart
             clickTrigger.Setters.Add(new Setter(MenuItem.MarginProperty, new Thickness(0)));
 
             // MenuItem Für TileListView
-            MenuItem menueItemMoveCategory = new MenuItem();
-            menueItemMoveCategory.Header = "Move top";
+            MenuItem menuItemMoveTop = new MenuItem();
+            menuItemMoveTop.Header = "Move top";
             var moveBottom = SvgManager.GetMoveBottom();
             var moveTop = SvgManager.GetMoveTop();
-            var moveCenterSvg = SvgManager.GetTextTool();
+            var textToolSvg = SvgManager.GetTextTool();
 
 
-            menueItemMoveCategory.Icon = moveTop;
+            menuItemMoveTop.Icon = moveTop;
 
-            MenuItem menueItemEditHeadline = new MenuItem();
-            menueItemEditHeadline.Header = "Edit Headline";
+            MenuItem menuItemEditHeadline = new MenuItem();
+            menuItemEditHeadline.Header = "Edit Headline";
             var grid = new Grid();
-            grid.Children.Add(moveCenterSvg);
-            moveCenterSvg.HorizontalAlignment = HorizontalAlignment.Center;
-            moveCenterSvg.VerticalAlignment = VerticalAlignment.Center;
+            grid.Children.Add(textToolSvg);
+            textToolSvg.HorizontalAlignment = HorizontalAlignment.Center;
+            textToolSvg.VerticalAlignment = VerticalAlignment.Center;
 
             // Initialisiere den FileManager früh
             quickStartFileManager = new FileManager(Path2Watch.Recent);
